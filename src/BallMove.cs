@@ -1,6 +1,12 @@
 using UnityEngine;
 
 public partial class BallMove: MonoBehaviour {
+    public float xInitialForce = 100.0f;
+
+    public float yInitialForce = 50.0f;
+
+    Rigidbody2D rigidBody2D;
+
     void ResetBall() {
         this.transform.position = Vector2.zero;
         this.rigidBody2D.velocity = Vector2.zero;

@@ -15,6 +15,8 @@ public partial class BallControl: MonoBehaviour {
 
     public float yBoundary = 9.0f;
 
+    Rigidbody2D rigidBody2D;
+
     void Start() {
         this.rigidBody2D = this.GetComponent<Rigidbody2D>();
     }
