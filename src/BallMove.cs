@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class BallMove: MonoBehaviour {
+public class BallMove: MonoBehaviour {
     public float xInitialForce = 100.0f;
 
     public float yInitialForce = 50.0f;

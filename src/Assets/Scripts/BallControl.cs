@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class BallControl: MonoBehaviour {
+public class BallControl: MonoBehaviour {
     public KeyCode upButton = KeyCode.W;
 
     public KeyCode downButton = KeyCode.S;
