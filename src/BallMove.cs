@@ -15,7 +15,7 @@ public class BallMove: MonoBehaviour {
     void PushBall() {
         var yRandomInitialBallForce = Random.Range(-this.yInitialForce, this.yInitialForce);
 
-        if (Random.Range(0, 2) < 1.0f) {
+        if (Random.Range(0, 2) < 1) {
             this.rigidBody2D.AddForce(new Vector2(-this.xInitialForce, yRandomInitialBallForce));
         } else {
             this.rigidBody2D.AddForce(new Vector2(this.xInitialForce, yRandomInitialBallForce));
