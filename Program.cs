@@ -1,4 +1,4 @@
-// The start: plays the engine's part for the two scripts.
+// Plays the engine's part for the two scripts.
 using System;
 using UnityEngine;
 
